@@ -25,6 +25,9 @@ public class TimesTests
     }
 
     [Theory]
+    [InlineData(3, "closed", "open", "closed")]
+    [InlineData(9, "closed", "closed", "closed")]
+    [InlineData(15, "open", "closed", "open")]
     [InlineData(20, "open", "open", "open")]
     public void EachScreenTellsItsBranchAtTheHour(int hour, string portland, string london, string newYork)
     {

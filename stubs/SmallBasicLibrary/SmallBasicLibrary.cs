@@ -26,6 +26,10 @@ namespace Microsoft.SmallBasic.Library
 
         public static Primitive operator >(Primitive left, Primitive right) => FromBoolean(left.Number > right.Number);
 
+        public static Primitive operator <=(Primitive left, Primitive right) => FromBoolean(left.Number <= right.Number);
+
+        public static Primitive operator >=(Primitive left, Primitive right) => FromBoolean(left.Number >= right.Number);
+
         public static bool ConvertToBoolean(Primitive value) => string.Equals(value.text, "True", StringComparison.OrdinalIgnoreCase);
 
         public override string ToString() => text ?? "";

@@ -27,12 +27,12 @@ internal sealed class _SmallBasicProgram
 
 
     //This is in regards to calculating the time for if the London Branch is open based on the times listed
-    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(17 < Microsoft.SmallBasic.Library.Clock.Hour < 7)) //This sets the range for the London Branch being open
+    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(17 < Microsoft.SmallBasic.Library.Clock.Hour) || Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Clock.Hour < 7)) //This sets the range for the London Branch being open
 { 
  Microsoft.SmallBasic.Library.TextWindow.Write(" open. "); //prints if the branch is open
 }
 
-    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(17 > Microsoft.SmallBasic.Library.Clock.Hour > 7)) //This sets the range for the London Branch being closed
+    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(17 >= Microsoft.SmallBasic.Library.Clock.Hour) && Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Clock.Hour >= 7)) //This sets the range for the London Branch being closed
      {
  Microsoft.SmallBasic.Library.TextWindow.Write(" closed. "); //prints if the branch is closed
  }
@@ -44,14 +44,14 @@ Microsoft.SmallBasic.Library.TextWindow.Pause();
 
     Microsoft.SmallBasic.Library.TextWindow.Write("Our New York branch, is") ; //Writes the first part of the time printout 
 
-    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(12 < Microsoft.SmallBasic.Library.Clock.Hour < 24)) //This sets the range for the New York Branch being open
+    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(12 < Microsoft.SmallBasic.Library.Clock.Hour) && Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Clock.Hour < 24)) //This sets the range for the New York Branch being open
     { 
      Microsoft.SmallBasic.Library.TextWindow.Write(" open. "); //prints if the branch is open
     }
 
-    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(12 > Microsoft.SmallBasic.Library.Clock.Hour > 24)) //This sets the range for the New York Branch being closed
+    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(12 >= Microsoft.SmallBasic.Library.Clock.Hour) || Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Clock.Hour >= 24)) //This sets the range for the New York Branch being closed
     {
-        Microsoft.SmallBasic.Library.TextWindow.Write(" open. "); //prints if the branch is closed
+        Microsoft.SmallBasic.Library.TextWindow.Write(" closed. "); //prints if the branch is closed
     }
 
     Microsoft.SmallBasic.Library.TextWindow.PauseIfVisible();//program hold and closing sequence
@@ -65,12 +65,12 @@ Microsoft.SmallBasic.Library.TextWindow.Pause();
     Microsoft.SmallBasic.Library.TextWindow.Write(Microsoft.SmallBasic.Library.Clock.Time); //Writes the time
 
      //This is in regards to telling if the Portland Branch is open based on the times printed
-    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(9 < Microsoft.SmallBasic.Library.Clock.Hour < 21)) //This sets the range for the Portland Branch being open
+    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(9 < Microsoft.SmallBasic.Library.Clock.Hour) && Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Clock.Hour < 21)) //This sets the range for the Portland Branch being open
     { 
      Microsoft.SmallBasic.Library.TextWindow.Write(" Portland branch is open. "); //prints if the branch is open
     }
 
-    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(9 > Microsoft.SmallBasic.Library.Clock.Hour > 21)) //This sets the range for the Portland Branch being closed
+    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(9 >= Microsoft.SmallBasic.Library.Clock.Hour) || Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Clock.Hour >= 21)) //This sets the range for the Portland Branch being closed
     {
         Microsoft.SmallBasic.Library.TextWindow.Write(" Portland branch is closed. "); //prints if the branch is closed
     }

@@ -6,9 +6,11 @@ using Xunit;
 public class TimesTests
 {
     // Runs the program as a user does: the machine's hour set through TZ, a key at each pause.
+    // Runs it again when the hour turned during the run, as the zone was picked for the hour before.
     private static string[] RunAt(int hour)
     {
-        var ahead = ((hour - DateTime.UtcNow.Hour) % 24 + 36) % 24 - 12;
+        var utcHour = DateTime.UtcNow.Hour;
+        var ahead = ((hour - utcHour) % 24 + 36) % 24 - 12;
         var start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "timezone.dll"))
         {
             RedirectStandardInput = true,
@@ -21,6 +23,8 @@ public class TimesTests
         program.StandardInput.Close();
         var output = program.StandardOutput.ReadToEnd();
         program.WaitForExit();
+        if (DateTime.UtcNow.Hour != utcHour)
+            return RunAt(hour);
         return output.Split("Press any key to continue...");
     }
 
